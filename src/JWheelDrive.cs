@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Which wheels receive drive.
+/// </summary>
+public enum JWheelDrive { Front, Back, All };
