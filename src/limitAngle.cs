@@ -11,9 +11,8 @@ public class limitAngle : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		// rotation.x is a quaternion component in -1..1, so this test is never true and the tilt
-		// is never capped.
-		if(transform.rotation.x < -5f){
+		// The pitch as a signed angle: a nose-up tilt past -5 degrees is set back to 355 (-5).
+		if(Mathf.DeltaAngle(0f, transform.rotation.eulerAngles.x) < -5f){
 			transform.rotation = Quaternion.Euler(355f, transform.rotation.eulerAngles.y, transform.rotation.eulerAngles.z);
 		}
 	}

@@ -1711,9 +1711,12 @@ public class selectMap : MonoBehaviour
 			{
 				if(GUI.Button(new Rect(Screen.width/1.925f, Screen.height/2.78f , Screen.width/2.31f, Screen.height/5.5f), "Pw. - 89 | " + prize[4] + " $", raceBoxComplited))
 				{
-					PlayerPrefs.SetInt("Track", 47);
-					Application.LoadLevel("track_1");
-					load = true;
+					if(playerInfo == false)
+					{
+						PlayerPrefs.SetInt("Track", 47);
+						Application.LoadLevel("track_1");
+						load = true;
+					}
 				}
 				Color color = new Color(0.8f, 0.8f, 0.8f);
 				text.normal.textColor = color;

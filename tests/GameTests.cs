@@ -149,4 +149,34 @@ public class GameTests {
 
 		Assert.Single(Player.tracks, track => track.activeSelf);
 	}
+
+	[Fact]
+	public void TiltLimitCapsANoseUpPitchAtFiveDegreesOnly() {
+		Play("load:track_1", "run:0.02");
+		Transform car = Player.car.transform;
+
+		car.rotation = Quaternion.Euler(340, 30, 10);
+		Engine.Frame();
+		Assert.Equal(355f, car.rotation.eulerAngles.x, 0.01f);
+		Assert.Equal(30f, car.rotation.eulerAngles.y, 0.01f);
+		Assert.Equal(10f, car.rotation.eulerAngles.z, 0.01f);
+
+		foreach (float pitch in new[] { 357f, 10f }) {
+			car.rotation = Quaternion.Euler(pitch, 30, 10);
+			Engine.Frame();
+			Assert.Equal(pitch, car.rotation.eulerAngles.x, 0.01f);
+		}
+	}
+
+	[Fact]
+	public void LockNoticeBlocksADoneRace47UntilOk() {
+		string shown = Play("set:level=8", "set:trackComplited_47=1", "click:1150,630", "click:700,300");
+		Assert.Contains("required level of the player : 12", shown);
+		Assert.DoesNotContain("LoadLevel", shown);
+		Assert.Equal(1, PlayerPrefs.GetInt("Track"));
+
+		shown = Play("set:level=8", "set:trackComplited_47=1", "click:1150,630", "click:638,435", "click:700,300");
+		Assert.Contains("LoadLevel(\"track_1\")", shown);
+		Assert.Equal(47, PlayerPrefs.GetInt("Track"));
+	}
 }

@@ -75,6 +75,14 @@ public static class Mathf {
 	public static float Round(float f) {
 		return (float)Math.Round(f);
 	}
+
+	/// <summary>The shortest difference from current to target, in -180..180 degrees.</summary>
+	public static float DeltaAngle(float current, float target) {
+		float delta = (target - current) % 360;
+		if (delta > 180) delta -= 360;
+		if (delta < -180) delta += 360;
+		return delta;
+	}
 }
 
 public struct Color {
