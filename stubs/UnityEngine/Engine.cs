@@ -35,14 +35,14 @@ public static class Engine {
 
 	/// <summary>One frame of 0.02 s, carrying a click at the given pixel when there is one.</summary>
 	public static void Frame(Vector3? click = null) {
-		foreach (MonoBehaviour behaviour in Behaviours(false)) {
+		foreach (MonoBehaviour behaviour in Behaviours()) {
 			if (!behaviour.awoken) {
 				behaviour.awoken = true;
 				Call(behaviour, "Awake");
 			}
 		}
-		foreach (MonoBehaviour behaviour in Behaviours(true)) {
-			if (!behaviour.started) {
+		foreach (MonoBehaviour behaviour in Behaviours()) {
+			if (behaviour.enabled && !behaviour.started) {
 				behaviour.started = true;
 				Call(behaviour, "Start");
 			}
@@ -50,7 +50,7 @@ public static class Engine {
 		GUI.drawn.Clear();
 		GUI.click = click;
 		foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate", "OnGUI" }) {
-			foreach (MonoBehaviour behaviour in Behaviours(true)) {
+			foreach (MonoBehaviour behaviour in Behaviours()) {
 				// One enabled during this frame starts on the next; one disabled gets no more calls.
 				if (behaviour.started && behaviour.enabled) {
 					Call(behaviour, message);
@@ -76,14 +76,15 @@ public static class Engine {
 		}
 	}
 
-	static List<MonoBehaviour> Behaviours(bool enabledOnly) {
+	/// <summary>The scripts of the active objects.</summary>
+	static List<MonoBehaviour> Behaviours() {
 		List<MonoBehaviour> found = new List<MonoBehaviour>();
 		foreach (GameObject gameObject in objects.ToArray()) {
 			if (!gameObject.activeSelf) {
 				continue;
 			}
 			foreach (Component component in gameObject.components) {
-				if (component is MonoBehaviour behaviour && (behaviour.enabled || !enabledOnly)) {
+				if (component is MonoBehaviour behaviour) {
 					found.Add(behaviour);
 				}
 			}
