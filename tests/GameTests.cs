@@ -15,6 +15,11 @@ public class GameTests {
 		return output.ToString();
 	}
 
+	// What the last step printed. A scene just loaded prints its state before its first frame.
+	static string Last(string shown) {
+		return shown.Substring(shown.LastIndexOf("> "));
+	}
+
 	static GUI.Control Drawn(string text) {
 		return GUI.drawn.Single(control => control.text.Contains(text));
 	}
@@ -56,7 +61,7 @@ public class GameTests {
 	public void LockNoticeBlocksRacesUntilOkButNotTheBackButton() {
 		string shown = Play("click:270,630", "click:300,160", "run:0.02");
 		Assert.DoesNotContain("LoadLevel(\"track_1\")", shown);
-		Assert.Contains("required level", shown.Substring(shown.LastIndexOf("> run")));
+		Assert.Contains("required level", Last(shown));
 
 		shown = Play("click:270,630", "click:40,30");
 		Assert.Contains("LoadLevel(\"garag\")", shown);
@@ -75,7 +80,7 @@ public class GameTests {
 		Assert.Contains("bot 2: isKinematic True, VehicleControl off", shown);
 		Assert.Equal(0f, start.raceTime);
 
-		shown = Play("set:playerLVL=1", "click:300,160", "run:14");
+		shown = Last(Play("set:playerLVL=1", "click:300,160", "run:14"));
 		Assert.Contains("car: isKinematic False, VehicleControl on", shown);
 		Assert.Contains("bot 2: isKinematic False, VehicleControl on", shown);
 		Assert.InRange(start.raceTime, 0.96f, 1.04f);
@@ -123,7 +128,7 @@ public class GameTests {
 
 	[Fact]
 	public void IntroCameraFliesThroughItsWaypointsThenFollowsTheCar() {
-		string shown = Play("load:track_1", "run:10");
+		string shown = Last(Play("load:track_1", "run:10"));
 		Assert.Contains("moveCam on, SmoothFollow off", shown);
 
 		shown = Play("load:track_1", "run:16");
