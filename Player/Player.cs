@@ -71,7 +71,7 @@ public static class Player {
 		foreach (GameObject each in new[] { car, bots[0], bots[1] }) {
 			output.WriteLine("  " + each.name + ": isKinematic " + each.GetComponent<Rigidbody>().isKinematic + ", VehicleControl " + On(each.GetComponent<VehicleControl>()));
 		}
-		output.WriteLine(string.Format(CultureInfo.InvariantCulture, "  Track {0}, start.raceTime {1:F2}, finish.finishB {2}", PlayerPrefs.GetInt("Track"), start.raceTime, finish.finishB));
+		output.WriteLine(string.Format(CultureInfo.InvariantCulture, "  Track {0}, start.raceTime {1:F2}, start.startB {2}, finish.finishB {3}", PlayerPrefs.GetInt("Track"), start.raceTime, start.startB, finish.finishB));
 		output.WriteLine("  camera " + camera.transform.position + ": moveCam " + On(camera.GetComponent<moveCam>()) + ", SmoothFollow " + On(camera.GetComponent<SmoothFollow>()));
 		output.WriteLine("  active track: " + Active(tracks) + ", active wheel: " + Active(wheels));
 		output.WriteLine(string.Format(CultureInfo.InvariantCulture, "  car pitch {0:F1}", car.transform.rotation.eulerAngles.x));

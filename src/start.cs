@@ -14,7 +14,7 @@ public class start : MonoBehaviour {
 	private float timerStart = 13.0f;
 	
 	/// <summary>
-	/// Static, so other scripts can read it. Start sets it back to zero for each race.
+	/// Static, so other scripts can read it. Start sets it back to zero, and startB to false, for each race.
 	/// </summary>
 	public static float raceTime = 0;
 
@@ -34,6 +34,7 @@ public class start : MonoBehaviour {
 			BotCar[i].GetComponent<VehicleControl>().enabled = false;
 		}
 		raceTime = 0;
+		startB = false;
 	}
 
 	void Update () {

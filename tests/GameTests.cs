@@ -84,6 +84,13 @@ public class GameTests {
 		Assert.Contains("car: isKinematic False, VehicleControl on", shown);
 		Assert.Contains("bot 2: isKinematic False, VehicleControl on", shown);
 		Assert.InRange(start.raceTime, 0.96f, 1.04f);
+		Assert.True(start.startB);
+
+		// Both are static: the next race's countdown starts from zero, not started.
+		Engine.Load("track_1");
+		Engine.Frame();
+		Assert.False(start.startB);
+		Assert.Equal(0f, start.raceTime);
 	}
 
 	[Fact]
