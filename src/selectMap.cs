@@ -11,7 +11,7 @@ public class selectMap : MonoBehaviour
 	/// Player level needed by the stage button clicked last. The notice shows it. Values set here
 	/// are 1, 2, 4, 6, 8, 10 and 12.
 	/// </summary>
-	private int nonceLvl;
+	private int requiredLvl;
 	/// <summary>
 	/// Read only once, in Start. A level gained while this screen is open does not unlock stages
 	/// until the scene loads again.
@@ -1786,7 +1786,7 @@ public class selectMap : MonoBehaviour
 			{
 				// A locked stage does not change "level". It only records the requirement and
 				// opens the notice.
-				nonceLvl = 1;
+				requiredLvl = 1;
 				playerInfo = true;
 			}
 		}
@@ -1799,7 +1799,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 2;
+				requiredLvl = 2;
 				playerInfo = true;
 			}
 		}
@@ -1812,7 +1812,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 4;
+				requiredLvl = 4;
 				playerInfo = true;
 			}
 		}
@@ -1825,7 +1825,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 6;
+				requiredLvl = 6;
 				playerInfo = true;
 			}
 		}
@@ -1838,7 +1838,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 8;
+				requiredLvl = 8;
 				playerInfo = true;
 			}
 		}
@@ -1851,7 +1851,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 10;
+				requiredLvl = 10;
 				playerInfo = true;
 			}
 		}
@@ -1868,7 +1868,7 @@ public class selectMap : MonoBehaviour
 			}
 			else
 			{
-				nonceLvl = 12;
+				requiredLvl = 12;
 				playerInfo = true;
 			}
 		}
@@ -1879,8 +1879,8 @@ public class selectMap : MonoBehaviour
 			// Experience target shown for the required level: (required * 0.5 + 1) * 500. Level 1
 			// gives 750, level 4 gives 1500 and level 12 gives 3500. The long run of spaces is
 			// part of the string and puts the Exp text on a separate part of the box.
-			GUI.Box(new Rect(Screen.width/3, Screen.height/3, Screen.width/3, Screen.height/4),"The required level of the player : " + nonceLvl +
-			        "                             Exp: " + playerExperience + "/" + (((nonceLvl * 0.5f) + 1) * 500),info);
+			GUI.Box(new Rect(Screen.width/3, Screen.height/3, Screen.width/3, Screen.height/4),"The required level of the player : " + requiredLvl +
+			        "                             Exp: " + playerExperience + "/" + (((requiredLvl * 0.5f) + 1) * 500),info);
 			// Only this button closes the notice. Race buttons stay blocked until it is clicked.
 			if(GUI.Button(new Rect(Screen.width/2.23f, Screen.height/1.75f, Screen.width/10, Screen.height/15),"OK",button))
 			{
